@@ -6,8 +6,7 @@ public class ConfineBot : MonoBehaviour
 
     private void Update()
     {
-        // Distance is measured every frame, even after init, because it is tested before the flag.
-        if (PlayerIsNear && !init)
+        if (!init && PlayerIsNear)
             InitBot();
     }
 
