@@ -1,0 +1,5 @@
+using UnityEngine;
+public class Food : MonoBehaviour
+{
+    public System.Action<Food> OnEat;
+}

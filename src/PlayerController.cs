@@ -1,0 +1,7 @@
+using UnityEngine;
+public class PlayerController : MonoBehaviour
+{
+    public static PlayerController Instance;
+
+    private void Awake() => Instance = this;
+}

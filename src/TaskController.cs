@@ -1,0 +1,6 @@
+public class TaskController
+{
+    public int eaten;
+
+    public void ItemEated(Food food) => eaten++;
+}
